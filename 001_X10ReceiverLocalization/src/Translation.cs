@@ -370,13 +370,13 @@ namespace X10Receiver.Localization
         /// </summary>
         public static readonly string ABHandler_Mode1B = "actions 2, 4, 6, 8, ... are executed.";
         /// <summary>
-        /// Core:     actions 1, 3, 5, 7, ... are executed.
-        /// </summary>
-        public static readonly string ABHandler_Mode2A = "actions 1, 3, 5, 7, ... are executed.";
-        /// <summary>
         /// Core:     actions 2, 4, 6, 8, ... are executed.
         /// </summary>
-        public static readonly string ABHandler_Mode2B = "actions 2, 4, 6, 8, ... are executed.";
+        public static readonly string ABHandler_Mode2A = "actions 2, 4, 6, 8, ... are executed.";
+        /// <summary>
+        /// Core:     actions 1, 3, 5, 7, ... are executed.
+        /// </summary>
+        public static readonly string ABHandler_Mode2B = "actions 1, 3, 5, 7, ... are executed.";
         /// <summary>
         /// Core:      action 1 is executed.
         /// </summary>
@@ -386,13 +386,13 @@ namespace X10Receiver.Localization
         /// </summary>
         public static readonly string ABHandler_Mode3B = "actions 2, 3, 4, 5, ... are executed.";
         /// <summary>
-        /// Core:      action 1 is executed.
-        /// </summary>
-        public static readonly string ABHandler_Mode4A = "action 1 is executed.";
-        /// <summary>
         /// Core:     actions 2, 3, 4, 5, ... are executed.
         /// </summary>
-        public static readonly string ABHandler_Mode4B = "actions 2, 3, 4, 5, ... are executed.";
+        public static readonly string ABHandler_Mode4A = "actions 2, 3, 4, 5, ... are executed.";
+        /// <summary>
+        /// Core:      action 1 is executed.
+        /// </summary>
+        public static readonly string ABHandler_Mode4B = "action 1 is executed.";
         /// <summary>
         /// Core:      all actions are executed.
         /// </summary>
@@ -402,13 +402,13 @@ namespace X10Receiver.Localization
         /// </summary>
         public static readonly string ABHandler_Mode5B = "no action is executed.";
         /// <summary>
-        /// Core:      all actions are executed
-        /// </summary>
-        public static readonly string ABHandler_Mode6A = "all actions are executed";
-        /// <summary>
         /// Core:     no action is executed
         /// </summary>
-        public static readonly string ABHandler_Mode6B = "no action is executed";
+        public static readonly string ABHandler_Mode6A = "no action is executed";
+        /// <summary>
+        /// Core:      all actions are executed
+        /// </summary>
+        public static readonly string ABHandler_Mode6B = "all actions are executed";
         /// <summary>
         /// Core:      All files
         /// </summary>

@@ -47,5 +47,13 @@ namespace X10Receiver.Localization.Tests
             Assert.Equal("You need a valid license to use X10Receiver.NET v2. It was not possible to get an evaluation license automatically, because you have no internet connection. Please choose one of the following options:", string.Format(SerialManagement.wizNoSerialInstalled_lbl1, SerialManagement.parttext3));
             Assert.Equal("Import from: a.xml", string.Format(Tools.defImporter_lbl1, "a.xml"));
         }
+
+        [Fact]
+        public void InvertedHandlerModesDescribeTheSwappedActions()
+        {
+            Assert.Equal(new[] { "actions 2, 4, 6, 8, ... are executed.", "actions 1, 3, 5, 7, ... are executed." }, new[] { Core.ABHandler_Mode2A, Core.ABHandler_Mode2B });
+            Assert.Equal(new[] { "actions 2, 3, 4, 5, ... are executed.", "action 1 is executed." }, new[] { Core.ABHandler_Mode4A, Core.ABHandler_Mode4B });
+            Assert.Equal(new[] { "no action is executed", "all actions are executed" }, new[] { Core.ABHandler_Mode6A, Core.ABHandler_Mode6B });
+        }
     }
 }
