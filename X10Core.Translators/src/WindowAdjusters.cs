@@ -2,9 +2,9 @@ using System;
 namespace X10Receiver.Localization {
 	/// <summary>
 	/// Sets English captions on forms and controls after they are built. Core forms are matched by
-	/// their compiled type, plugin forms by the full type name, so the core half needs the plugin
-	/// assemblies to be absent from nothing while the plugin half compiles without any reference to
-	/// them.
+	/// their compiled type, plugin forms by the full type name, so the core half needs the host
+	/// program's assemblies at compile time while the plugin half compiles without any reference to
+	/// the plugins.
 	/// </summary>
 	public class WindowAdjusters {
 		/// <summary>
